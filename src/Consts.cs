@@ -1,13 +1,13 @@
 namespace Plugin.Extension
 {
+    /// <summary>
+    /// Every value here is a compile-time constant, so other assemblies copy it in and must be
+    /// rebuilt when it changes.
+    /// </summary>
     public static class Consts
     {
         public const int PluginLicenseModuleId = 21016318;
 
-        /// <summary>
-        /// Every value here is a compile-time constant, so other assemblies copy it in and must be
-        /// rebuilt when it changes.
-        /// </summary>
         public const string IikoUserPin = "YOUR_USER_PIN";
         public const string SentryDsn = "https://YOUR_SENTRY_KEY@sentry.example/49";
         public const string ElkUrl = "https://logs.elk.example";
